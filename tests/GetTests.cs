@@ -30,7 +30,10 @@ namespace Properties.Tests {
         [Fact]
         public void TrialStartsOffAndActivationIsSaved()
         {
-            File.Delete(userConfig);
+            if (File.Exists(userConfig))
+            {
+                File.Delete(userConfig);
+            }
             global::Properties.Properties.Settings.Default.Reload();
             Get get = new Get();
             Assert.False(get.trailActivated());
